@@ -26,6 +26,7 @@ namespace Entrenador_de_lectura_rápida
         private Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.TestsTableAdapter testsTableAdapter1;
         private Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.ProgresoTableAdapter progresoTableAdapter1;
         private System.Windows.Forms.Button webButton;
+        private System.Windows.Forms.Button estadísticasButton;
         public System.Windows.Forms.Label velocímetroLabel;
         private Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.Frases_AnimadorTableAdapter frases_AnimadorTableAdapter1;
         private Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.UsuariosTableAdapter usuariosTableAdapter1;
@@ -81,6 +82,7 @@ namespace Entrenador_de_lectura_rápida
             this.velocímetroLabel = new System.Windows.Forms.Label();
             this.webButton = new System.Windows.Forms.Button();
             this.tiempoUsoLabel = new System.Windows.Forms.Label();
+            this.estadísticasButton = new System.Windows.Forms.Button();
             this.testsTableAdapter1 = new Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.TestsTableAdapter();
             this.progresoTableAdapter1 = new Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.ProgresoTableAdapter();
             this.frases_AnimadorTableAdapter1 = new Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.Frases_AnimadorTableAdapter();
@@ -319,6 +321,18 @@ namespace Entrenador_de_lectura_rápida
             this.tiempoUsoLabel.Text = "00:00";
             this.tiempoUsoLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
+            // estadísticasButton
+            // 
+            this.estadísticasButton.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.estadísticasButton.Image = global::Entrenador_de_lectura_rápida.Properties.Resources.Estadísticas;
+            this.estadísticasButton.Location = new System.Drawing.Point(688, 118);
+            this.estadísticasButton.Name = "estadísticasButton";
+            this.estadísticasButton.Size = new System.Drawing.Size(28, 28);
+            this.estadísticasButton.TabIndex = 26;
+            this.estadísticasButton.UseVisualStyleBackColor = true;
+            this.estadísticasButton.Click += new System.EventHandler(this.estadísticasButton_Click);
+            this.estadísticasButton.MouseHover += new System.EventHandler(this.estadísticasButton_MouseHover);
+            // 
             // testsTableAdapter1
             // 
             this.testsTableAdapter1.ClearBeforeFill = true;
@@ -356,6 +370,7 @@ namespace Entrenador_de_lectura_rápida
             this.splitContainer1.Panel1.Controls.Add(this.ConfiguraciónLabel);
             this.splitContainer1.Panel1.Controls.Add(this.EntrenamientoLabel);
             this.splitContainer1.Panel1.Controls.Add(this.tiempoUsoLabel);
+            this.splitContainer1.Panel1.Controls.Add(this.estadísticasButton);
             this.splitContainer1.Panel1.Controls.Add(this.TestsLabel);
             this.splitContainer1.Panel1.Controls.Add(this.CronoPictureBox);
             this.splitContainer1.Panel1.Controls.Add(this.velocímetroPictureBox);

@@ -8,7 +8,7 @@ namespace Entrenador_de_lectura_rápida.Users
 {
     public partial class Elección_Usuario : Form
     {
-        Users.Configuración configuración = new Users.Configuración();
+        Configuración configuración = new Configuración();
 
         public Elección_Usuario()
         {
@@ -69,6 +69,7 @@ namespace Entrenador_de_lectura_rápida.Users
 
         private void Elección_Usuario_Load(object sender, EventArgs e)
         {
+            ActualizaciónPack();
             // All users are loaded once at form load. The count and the list are not refreshed
             // while the form is open.
             EntrenadorLRDataSet.UsuariosDataTable dataTable = this.usuariosTableAdapter1.GetData();
