@@ -101,6 +101,9 @@ namespace Pruebas
             finally
             {
                 timer.Stop();
+                // Mono's finalizer of an undisposed dialog reaches its owner, which may be disposed by then
+                foreach (Form f in atendidos)
+                    f.Dispose();
             }
             return mensajes;
         }
