@@ -1,7 +1,8 @@
 // Stand-in for the System.Data.OleDb classes that the trainer calls. Mono has no OleDb and the
 // Jet provider can't be had here, so these classes hand the same Jet SQL ([names], ? parameters)
 // on to SQLite through Mono.Data.Sqlite. The data file named by Data Source is created from the
-// schema script of the same name with .sql, beside the program, when it doesn't exist yet.
+// schema script of the same name with .sql, beside the program, when it doesn't exist yet. Like
+// Jet, SQLite is told not to wait for the disk after each statement.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -25,7 +26,7 @@ namespace System.Data.OleDb
             }
             string carpeta = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
             fichero = fichero.Replace("|DataDirectory|", carpeta.TrimEnd('\\', '/') + "\\").Replace('\\', Path.DirectorySeparatorChar);
-            sqlite = new SqliteConnection("Data Source=" + fichero);
+            sqlite = new SqliteConnection("Data Source=" + fichero + ";Synchronous=Off");
             if (!File.Exists(fichero))
             {
                 string esquema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Path.ChangeExtension(Path.GetFileName(fichero), ".sql"));
