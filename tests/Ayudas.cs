@@ -67,6 +67,42 @@ namespace Pruebas
         }
 
         /// <summary>
+        /// Abre la ventana principal de un usuario nuevo que ya ha hecho los tests indicados
+        /// </summary>
+        public static Principal AbrePrincipalDe(string nombre, params int[] testsHechos)
+        {
+            new Entrenador_de_lectura_rápida.Users.Elección_Usuario().Show();
+            int id = NuevoUsuario(nombre);
+            foreach (int test in testsHechos)
+                new ProgresoTableAdapter().InsertProgreso(id, test, 200 + test, 150 + test, DateTime.Now);
+            return AbrePrincipal(new Configuración { IdUsuario = id });
+        }
+
+        /// <summary>
+        /// Contesta el test mostrado, acertando las preguntas que indica acierta, corrige y
+        /// devuelve el texto de la ventana de resultados
+        /// </summary>
+        public static string Corrige(Test test, Func<int, bool> acierta)
+        {
+            var preguntas = new Preguntas_TestTableAdapter().GetDataByTest(1);
+            var grupos = test.Controls.OfType<GroupBox>().ToList();
+            Assert.Equal(preguntas.Count, grupos.Count);
+            for (int i = 0; i < grupos.Count; i++)
+            {
+                string correcta = preguntas[i].Respuesta_Correcta;
+                string marcada = acierta(i) ? correcta : (correcta == "a" ? "b" : "a");
+                grupos[i].Controls.OfType<RadioButton>().Single(r => r.Text.StartsWith(marcada + ")")).Checked = true;
+            }
+            string resultados = null;
+            ConDiálogos(() => Campo<Button>(test, "corregirButton").PerformClick(), f =>
+            {
+                resultados = Campo<Label>(f, "resultadosLabel").Text;
+                f.Close();
+            });
+            return resultados;
+        }
+
+        /// <summary>
         /// Ejecuta la acción mientras un temporizador atiende cada diálogo modal que se abre: los
         /// mensajes se cierran tras anotar su texto, y el resto se pasa a responde (o se cierra).
         /// responde corre fuera del tic, que no se repite mientras dura, para que atienda los

@@ -22,12 +22,8 @@ namespace Pruebas
         /// </summary>
         EOUC Entrenamiento(string etiqueta, string ejercicio, string nivel, params int[] testsHechos)
         {
-            new Elección_Usuario().Show();
-            int id = NuevoUsuario("Ana");
-            foreach (int test in testsHechos)
-                new ProgresoTableAdapter().InsertProgreso(id, test, 200, 150, DateTime.Now);
-            configuración = new Configuración { IdUsuario = id };
-            principal = AbrePrincipal(configuración);
+            principal = AbrePrincipalDe("Ana", testsHechos);
+            configuración = Campo<Configuración>(principal, "configuración");
             Llama(principal, etiqueta, null, EventArgs.Empty);
             EOUC eouc = Campo<EOUC>(principal, "eouc");
             Campo<ComboBox>(eouc, "ejercicioComboBox").Text = ejercicio;

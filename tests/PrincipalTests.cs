@@ -32,15 +32,6 @@ namespace Pruebas
             Assert.Equal(1, new Frases_UsuarioTableAdapter().ScalarQueryNúmeroFrasesByUsuario(id));
         }
 
-        static Principal AbrePrincipalDe(string nombre, params int[] testsHechos)
-        {
-            new Elección_Usuario().Show();
-            int id = NuevoUsuario(nombre);
-            foreach (int test in testsHechos)
-                new ProgresoTableAdapter().InsertProgreso(id, test, 200 + test, 150 + test, DateTime.Now);
-            return AbrePrincipal(new Configuración { IdUsuario = id });
-        }
-
         static Control EnElPanel(Principal principal)
         {
             return Campo<Panel>(principal, "panel1").Controls.Cast<Control>().Single();
@@ -79,21 +70,9 @@ namespace Pruebas
             Assert.True(Campo<Label>(principal, "ProgresoLabel").Enabled);
             Test test = Assert.IsType<Test>(EnElPanel(principal));
 
-            var preguntas = new Preguntas_TestTableAdapter().GetDataByTest(1);
             var grupos = test.Controls.OfType<GroupBox>().ToList();
-            Assert.Equal(preguntas.Count, grupos.Count);
-            for (int i = 0; i < grupos.Count; i++)
-            {
-                string marcada = i == 0 ? (preguntas[i].Respuesta_Correcta == "a" ? "b" : "a") : preguntas[i].Respuesta_Correcta;
-                grupos[i].Controls.OfType<RadioButton>().Single(r => r.Text.StartsWith(marcada + ")")).Checked = true;
-            }
-            string resultados = null;
-            ConDiálogos(() => Campo<Button>(test, "corregirButton").PerformClick(), f =>
-            {
-                resultados = Campo<Label>(f, "resultadosLabel").Text;
-                f.Close();
-            });
-            Assert.Contains("Respuestas correctas: " + (preguntas.Count - 1), resultados);
+            string resultados = Corrige(test, i => i > 0);
+            Assert.Contains("Respuestas correctas: " + (grupos.Count - 1), resultados);
             Assert.Equal(Color.Orange, grupos[0].BackColor);
             Assert.NotEqual(Color.Orange, grupos[1].BackColor);
             var progreso = new ProgresoTableAdapter().GetDataByUsuario(Campo<Configuración>(principal, "configuración").IdUsuario.Value).Single();

@@ -13,28 +13,14 @@ namespace Pruebas
     public class ReglasTests : PruebaConBaseDeDatos
     {
         /// <summary>
-        /// Contesta el test mostrado acertando las preguntas indicadas y devuelve los resultados
+        /// Muestra el test en una ventana, acierta las primeras preguntas y devuelve los resultados
         /// </summary>
         static string Corrige(Test test, int aciertos)
         {
             Form ventana = new Form();
             ventana.Controls.Add(test);
             ventana.Show();
-            var preguntas = new Preguntas_TestTableAdapter().GetDataByTest(1);
-            var grupos = test.Controls.OfType<GroupBox>().ToList();
-            for (int i = 0; i < grupos.Count; i++)
-            {
-                string correcta = preguntas[i].Respuesta_Correcta;
-                string marcada = i < aciertos ? correcta : (correcta == "a" ? "b" : "a");
-                grupos[i].Controls.OfType<RadioButton>().Single(r => r.Text.StartsWith(marcada + ")")).Checked = true;
-            }
-            string resultados = null;
-            ConDiálogos(() => Campo<Button>(test, "corregirButton").PerformClick(), f =>
-            {
-                resultados = Campo<Label>(f, "resultadosLabel").Text;
-                f.Close();
-            });
-            return resultados;
+            return Ayudas.Corrige(test, i => i < aciertos);
         }
 
         [Fact]
@@ -61,11 +47,7 @@ namespace Pruebas
         [Fact]
         public void ElComboDeTestsSeQuedaEnElUltimo()
         {
-            new Elección_Usuario().Show();
-            int id = NuevoUsuario("Ana");
-            for (int test = 1; test <= 12; test++)
-                new ProgresoTableAdapter().InsertProgreso(id, test, 200, 150, DateTime.Now);
-            Principal principal = AbrePrincipal(new Configuración { IdUsuario = id });
+            Principal principal = AbrePrincipalDe("Ana", Enumerable.Range(1, 12).ToArray());
             Assert.Equal("T11", Campo<ComboBox>(principal, "testsComboBox").Text);
             Assert.Equal(13, Llama(principal, "próximoTest"));
         }
