@@ -100,7 +100,8 @@ namespace Pruebas
             EOUC eouc = Entrenamiento("EMPLabel_Click", "EPM1", "1", 1);
             Comenzar(eouc).PerformClick();
             Panel panel = Campo<Panel>(eouc, "panel1");
-            for (int i = 0; i < 10; i++)
+            // El nivel 1 de EPM1 tiene 8 apariciones (Niveles_Entrenamientos)
+            for (int i = 0; i < 8; i++)
             {
                 Espera(() => !Campo<bool>(eouc, "contestado"));
                 bool coherente = Campo<List<bool>>(eouc, "coherentes")[i];

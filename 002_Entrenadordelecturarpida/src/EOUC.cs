@@ -141,9 +141,10 @@ namespace Entrenador_de_lectura_rápida
                                 ejercicioComboBox.Enabled = false;
                                 dificultadComboBox.Enabled = false;
                                 principalForm.BloquearControles(true);
+                                // EPM does not go through Comenzar(). The level's item count and
+                                // the interval are loaded here, and EPMTimer starts tmr after its 2000 ms delay.
+                                numApariciones = NúmeroApariciones();
                                 RellenarDatosEntrenamiento(ejercicioComboBox.Text);
-                                // EPM does not go through Comenzar(). The interval is set here,
-                                // and EPMTimer starts tmr after its 2000 ms delay.
                                 tmr.Interval = CargaTiempoMuestra();
                                 EPMTimer.Start();
                                 timerTiempoUso.Start();
