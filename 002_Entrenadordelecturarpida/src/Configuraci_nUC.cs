@@ -424,6 +424,7 @@ namespace Entrenador_de_lectura_rápida
         private void ConfiguraciónUC_Load(object sender, EventArgs e)
         {
             ConfigaControles();
+            CargaToolTip();
         }
         private void CargaToolTip()
         {

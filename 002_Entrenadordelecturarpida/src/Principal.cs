@@ -30,6 +30,7 @@ namespace Entrenador_de_lectura_rápida
             // IdUsuario, NuevoUsuario and the unlock flags.
             configuración.Leer();
             this.InitializeComponent();
+            SystemEvents.UserPreferenceChanged += new UserPreferenceChangedEventHandler(SystemEvents_UserPreferenceChanged);
         }
 
         /// <summary>
