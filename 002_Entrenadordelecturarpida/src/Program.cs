@@ -14,7 +14,7 @@ namespace Entrenador_de_lectura_rápida
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
+            Application.SetCompatibleTextRenderingDefault(true);
             Application.Run(new Elección_Usuario());
         }
     }

@@ -39,6 +39,7 @@ namespace Entrenador_de_lectura_rápida
             this.Name = "ProgresoUC";
             this.Size = new System.Drawing.Size(610, 480);
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }
