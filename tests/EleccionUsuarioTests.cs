@@ -62,13 +62,30 @@ namespace Pruebas
             Assert.Null(new UsuariosTableAdapter().ScalarQueryIdByNombre("Luis"));
         }
 
-        [Fact]
-        public void CrearUsuarioAbrePrincipalConElCronometroDelTestInicial()
+        /// <summary>
+        /// Ventana de elección de usuario cuya comprobación de la clave de activación pasa la
+        /// propia prueba, con el valor del ajuste
+        /// </summary>
+        static Elección_Usuario ElecciónActivada()
         {
             Elección_Usuario elección = new Elección_Usuario();
             elección.Show();
-            Llama(elección, "AñadirUsuario", "Ana");
+            object ajustes = typeof(Elección_Usuario).Assembly.GetType("Entrenador_de_lectura_rápida.Properties.Settings").GetProperty("Default").GetValue(null);
+            Campo<Configuración>(elección, "configuración").claveActivación = (string)ajustes.GetType().GetProperty("ClaveActivación").GetValue(ajustes);
+            return elección;
+        }
 
+        [Fact]
+        public void NuevoPideUnNombreYAbrePrincipalConElCronometroDelTestInicial()
+        {
+            Elección_Usuario elección = ElecciónActivada();
+            Button nuevo = Campo<Button>(elección, "nuevoButton");
+            Assert.Equal(new[] { "Tienes que poner un nombre" }, ConDiálogos(() => nuevo.PerformClick()));
+            Assert.Empty(Application.OpenForms.OfType<Principal>());
+            Assert.Empty(new UsuariosTableAdapter().GetData());
+
+            Campo<TextBox>(elección, "nuevoUsuarioTextBox").Text = "Ana";
+            nuevo.PerformClick();
             Assert.NotNull(new UsuariosTableAdapter().ScalarQueryIdByNombre("Ana"));
             Assert.False(elección.Visible);
             Principal principal = Application.OpenForms.OfType<Principal>().Single();
@@ -78,21 +95,19 @@ namespace Pruebas
         }
 
         [Fact]
-        public void SeleccionarUsuarioAbreSuVentanaPrincipal()
+        public void SeleccionarAbreLaVentanaPrincipalDelUsuarioElegido()
         {
             NuevoUsuario("Ana");
-            NuevoUsuario("Luis");
-            Elección_Usuario elección = new Elección_Usuario();
-            elección.Show();
-            ComboBox usuarios = Campo<ComboBox>(elección, "usuariosComboBox");
-            usuarios.Text = "Luis";
-            // Lo que hace Seleccionar tras la clave de activación
-            Configuración configuración = Campo<Configuración>(elección, "configuración");
-            configuración.IdUsuario = Campo<UsuariosTableAdapter>(elección, "usuariosTableAdapter1").ScalarQueryIdByNombre(usuarios.Text);
+            int luis = NuevoUsuario("Luis");
+            Elección_Usuario elección = ElecciónActivada();
+            // Luis ya ha visto todas las frases del animador menos la que lleva su nombre
             foreach (var frase in new Frases_AnimadorTableAdapter().GetData().Where(f => f.Frase != "¡Qué atractivo te veo hoy, NOMBRE!"))
-                new Frases_UsuarioTableAdapter().Insert(configuración.IdUsuario, frase.Id_Frase);
-            Principal principal = AbrePrincipal(configuración);
+                new Frases_UsuarioTableAdapter().Insert(luis, frase.Id_Frase);
+            Campo<ComboBox>(elección, "usuariosComboBox").Text = "Luis";
+            Campo<Button>(elección, "selccionarButton").PerformClick();
 
+            Assert.False(elección.Visible);
+            Principal principal = Application.OpenForms.OfType<Principal>().Single();
             Assert.Equal("¡Qué atractivo te veo hoy, Luis!", Campo<TextBox>(principal, "textBox1").Text.Trim());
         }
     }
