@@ -84,7 +84,7 @@ namespace Pruebas
         /// </summary>
         public static string Corrige(Test test, Func<int, bool> acierta)
         {
-            var preguntas = new Preguntas_TestTableAdapter().GetDataByTest(1);
+            var preguntas = new Preguntas_TestTableAdapter().GetDataByTest(Campo<int>(test, "nTest"));
             var grupos = test.Controls.OfType<GroupBox>().ToList();
             Assert.Equal(preguntas.Count, grupos.Count);
             for (int i = 0; i < grupos.Count; i++)

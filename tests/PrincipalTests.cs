@@ -54,12 +54,14 @@ namespace Pruebas
             Assert.Same(cronómetro, EnElPanel(principal));
         }
 
-        [Fact]
-        public void HacerUnTestCronometradoYCorregirlo()
+        /// <summary>
+        /// Hace el test que propone la ventana principal: lo cronometra algo más de un segundo y
+        /// devuelve sus preguntas
+        /// </summary>
+        static Test HazElTestSiguiente(Principal principal, string nombre)
         {
-            Principal principal = AbrePrincipalDe("Ana");
             Llama(principal, "TestsLabel_Click", null, EventArgs.Empty);
-            Assert.Equal("Inicial", Campo<ComboBox>(principal, "testsComboBox").Text);
+            Assert.Equal(nombre, Campo<ComboBox>(principal, "testsComboBox").Text);
             Campo<Button>(principal, "hacerTestButton").PerformClick();
             CronómetroUC cronómetro = Assert.IsType<CronómetroUC>(EnElPanel(principal));
             Campo<Button>(cronómetro, "startButton").PerformClick();
@@ -68,7 +70,14 @@ namespace Pruebas
             Espera(() => DateTime.Now > fin);
             Campo<Button>(cronómetro, "startButton").PerformClick();
             Assert.True(Campo<Label>(principal, "ProgresoLabel").Enabled);
-            Test test = Assert.IsType<Test>(EnElPanel(principal));
+            return Assert.IsType<Test>(EnElPanel(principal));
+        }
+
+        [Fact]
+        public void HacerUnTestCronometradoYCorregirlo()
+        {
+            Principal principal = AbrePrincipalDe("Ana");
+            Test test = HazElTestSiguiente(principal, "Inicial");
 
             var grupos = test.Controls.OfType<GroupBox>().ToList();
             string resultados = Corrige(test, i => i > 0);
@@ -79,6 +88,17 @@ namespace Pruebas
             Assert.Equal(1, progreso.Id_Test);
             Assert.Contains("Velocidad de lectura: " + progreso.Velocidad_Lectura + " ppm", resultados);
             Assert.Contains("Velocidad de comprensión: " + progreso.Velocidad_Comprensión + " ppm", resultados);
+        }
+
+        [Fact]
+        public void ElTestT8PuntuaTodasSusPreguntas()
+        {
+            Principal principal = AbrePrincipalDe("Ana", 1, 2, 3, 4, 5, 6, 7, 8);
+            Configuración configuración = Campo<Configuración>(principal, "configuración");
+            configuración.testsPackDesbloqueado = true;
+            new Progreso_EntrenamientoTableAdapter().InsertQuery("9", "EO1", configuración.IdUsuario, DateTime.Now);
+            Test test = HazElTestSiguiente(principal, "T8");
+            Assert.Contains("Respuestas correctas: 21", Corrige(test, i => true));
         }
 
         [Fact]
@@ -138,6 +158,7 @@ namespace Pruebas
             {
                 ConfiguraciónUC uc = f.Controls.OfType<ConfiguraciónUC>().Single();
                 Campo<TextBox>(uc, "okTeclaText").Text = "q";
+                Campo<TextBox>(uc, "incorrectoTeclaText").Text = "";
                 Campo<NumericUpDown>(uc, "nFranja1Numeric").Value = 9;
                 Campo<CheckBox>(uc, "siempreGuíasCheckBox").Checked = true;
                 Campo<Button>(uc, "GuardarButton").PerformClick();

@@ -397,9 +397,16 @@ namespace Entrenador_de_lectura_rápida
         }
         private void Guardar()
         {
-            // Keys are stored upper-cased, taking the first character of the box.
-            configuración.TeclaOK = okTeclaText.Text.ToUpper()[0];
-            configuración.TeclaIncorrecto = incorrectoTeclaText.Text.ToUpper()[0];
+            // Keys are stored upper-cased, taking the first character of the box. A box emptied
+            // with the Delete key keeps the key stored before.
+            if (okTeclaText.Text.Length > 0)
+            {
+                configuración.TeclaOK = okTeclaText.Text.ToUpper()[0];
+            }
+            if (incorrectoTeclaText.Text.Length > 0)
+            {
+                configuración.TeclaIncorrecto = incorrectoTeclaText.Text.ToUpper()[0];
+            }
             configuración.ColorFranja1 = color1Button.BackColor;
             configuración.ColorFranja2 = color2Button.BackColor;
             configuración.NFranja1 = (int)nFranja1Numeric.Value;

@@ -284,7 +284,7 @@ AñadirPregunta(t8, 8, "Para la organización del evento anterior, si es que lo 
 AñadirPregunta(t8, 9, "¿Había bufones conviviendo con el príncipe? ","a");
 AñadirPregunta(t8, 10, "Los vidrios de las ventanas de las salas:  ","a");
 AñadirPregunta(t8, 11, "Las salas tenían lámparas y candelabros: ","d");
-AñadirPregunta(t8, 12, "Frente a las ventanas había un trípode que sostenía un brasero: ","");
+AñadirPregunta(t8, 12, "Frente a las ventanas había un trípode que sostenía un brasero: ","a");
 AñadirPregunta(t8, 13, "La cámara negra: ","c");
 AñadirPregunta(t8, 14, "Cada sesenta minutos: ","a");
 AñadirPregunta(t8, 15, "El príncipe:  ","c");
