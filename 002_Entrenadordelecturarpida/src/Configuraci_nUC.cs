@@ -529,9 +529,9 @@ namespace Entrenador_de_lectura_rápida
         private void ningunaCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             nFranja1Numeric.Enabled = !ningunaCheckBox.Checked;
-            nFranja2Numeric.Enabled = !ningunaCheckBox.Checked;
+            nFranja2Numeric.Enabled = !ningunaCheckBox.Checked && activaCheckBox.Checked;
             color1Button.Enabled = !ningunaCheckBox.Checked;
-            color2Button.Enabled = !ningunaCheckBox.Checked;
+            color2Button.Enabled = !ningunaCheckBox.Checked && activaCheckBox.Checked;
             activaCheckBox.Enabled = !ningunaCheckBox.Checked;
             siempreGuíasCheckBox.Enabled = !ningunaCheckBox.Checked;
             // The configuration changes as soon as the box is toggled, without waiting for OK.
@@ -559,6 +559,7 @@ namespace Entrenador_de_lectura_rápida
             // the dot spans 12 to 19.
             Rectangle rect = new Rectangle(new Point(panel1.Size.Height/2- (int)tamañoGuíasNumericUpDown.Value/2-1,panel1.Size.Height / 2- (int)tamañoGuíasNumericUpDown.Value / 2-1 ), tamaño);
             e.Graphics.FillEllipse(cepillo, rect);
+            cepillo.Dispose();
         }
 
         private void tamañoGuíasNumericUpDown_ValueChanged(object sender, EventArgs e)

@@ -742,6 +742,7 @@ namespace Entrenador_de_lectura_rápida
                     textoConGuíasLista.Add(textoConGuíasLínea);
                 }
             }
+            g.Dispose();
             // Rounds the page count up. Example with 20 lines per page: 45 lines gives 45/20+1 = 3
             // pages, and 40 lines gives 2 pages after the exact-division correction.
             int númeroPáginas = textoConGuíasLista.Count / configuración.líneasPágina + 1;
@@ -1012,8 +1013,7 @@ namespace Entrenador_de_lectura_rápida
                     else //No hago case en ExecuteScalar al ser EL7 y EL8 por lo que el valor del NIVEL vuelve a ser la velocidad preestablecida
                     {
                         tiempo = configuración.velocímetro.PalabrasGolpes * 60000 / configuración.PPM;
-                        // Integer division: 1/(int)tiempo is 0 for any interval above 1 ms.
-                        configuración.velocímetro.GolpesMin = 1 / (int)tiempo;
+                        configuración.velocímetro.GolpesMin = 60000 / (int)tiempo;
                     }
                 }
                 return ((int)tiempo);
@@ -1511,6 +1511,7 @@ namespace Entrenador_de_lectura_rápida
         PointF posiciónAleatoria = new PointF();
         SizeF medidasTexto = new SizeF();
         medidasTexto = g.MeasureString(texto, fuente);
+        g.Dispose();
         int randomX = panel1.Width - (int)medidasTexto.Width;
         int randomY = panel1.Height - (int)medidasTexto.Height;
         posiciónAleatoria.X = random.Next(randomX);

@@ -258,11 +258,8 @@ namespace Entrenador_de_lectura_rápida
                             "búhos","nene","nena","nenes","nenas","niño","niña","niños","niñas","foca","foco","focas","focos","mapa",
                             "mapas","mano","manos","foto","fotos"};
 
-        /// <summary>
-        /// "malas" appears twice and "mala" is absent, so draws lean towards the feminine plural.
-        /// </summary>
         string[] adjectivos = {"grande","grandes","pequeño","pequeña","pequeños","pequeñas","bueno","buena","buenos","buenas","malo",
-                      "malas","malos","malas","rojo","roja","rojos","rojas","azul","azules","verde","verdes","amarillo","amarilla",
+                      "mala","malos","malas","rojo","roja","rojos","rojas","azul","azules","verde","verdes","amarillo","amarilla",
                       "amarillos","amarillas","gris","grises","negro","negra","negros","negras","blanco","blanca","blancos","blancas",
                       "marrón","marrones","caro","cara","caros","caras","barato","barata","baratos","baratas","limpio","limpia","limpios",
                       "limpias","sucio","sucia","sucios","sucias","roto","rota","rotos","rotas","arreglado","arreglada","arreglados", 
