@@ -872,5 +872,3 @@ namespace Entrenador_de_lectura_rápida {
         }
     }
 }
-
-#pragma warning restore 1591

@@ -833,5 +833,3 @@ namespace Entrenador_de_lectura_rápida {
         }
     }
 }
-
-#pragma warning restore 1591
