@@ -13,7 +13,7 @@ namespace Entrenador_de_lectura_rápida
 {
     public partial class EOUC : UserControl
     {
-        SoundPlayer sp = new SoundPlayer(Resources.clic);
+        SoundPlayer sonidoClic = new SoundPlayer(Resources.clic);
         
         bool textoInicial = true;
         List<string> ejerciciosMetrónomo = new List<string>();
@@ -657,9 +657,9 @@ namespace Entrenador_de_lectura_rápida
             }
             else
             {
-                StreamReader se = new StreamReader(fic, Encoding.GetEncoding(1252));//Lectura de Windows-1252 por compatibilidad (Txt Bloc de Notas)
-                textoFichero = se.ReadToEnd();
-                se.Close();
+                StreamReader lector = new StreamReader(fic, Encoding.GetEncoding(1252));//Lectura de Windows-1252 por compatibilidad (Txt Bloc de Notas)
+                textoFichero = lector.ReadToEnd();
+                lector.Close();
             }
             // '\n' is not a separator, so a line break stays attached to a token such as "\nWord".
             // RellenaTextoConGuías relies on this and splits lines on '\n' later.
@@ -693,49 +693,47 @@ namespace Entrenador_de_lectura_rápida
             TextoConGuías textoConGuíasLínea;
             textoConGuíasLínea = new TextoConGuías();
             textoConGuíasLista.Clear();
-            SizeF tamañoLetra = new SizeF(0, 0);
+            SizeF medidasTexto = new SizeF(0, 0);
             int i = 0;
-            int n = 0;
+            int palabrasLínea = 0;
             int palabraActual = 0;
             Font fuente = new Font("Arial", 12, FontStyle.Regular);
             string s = "";
             Graphics g = this.CreateGraphics();
-            tamañoLetra = g.MeasureString(s, fuente);
+            medidasTexto = g.MeasureString(s, fuente);
             while (i < textoFicheroSeparado.Length)
             {
                 palabraActual = i;
-                n=0;
+                palabrasLínea=0;
                 s = "";
                 do
                 {
                     // Words are added until the measured width reaches the limit, a lone "\n"
                     // token is met, or the text ends.
-                    s = s + textoFicheroSeparado[palabraActual+n] + " ";
-                    n++;
-                    tamañoLetra = g.MeasureString(s, fuente);
+                    s = s + textoFicheroSeparado[palabraActual+palabrasLínea] + " ";
+                    palabrasLínea++;
+                    medidasTexto = g.MeasureString(s, fuente);
                 }
-                while (tamañoLetra.Width < tamañoLínea && textoFicheroSeparado[palabraActual + n - 1] != "\n" && ((palabraActual + n + 1) <= textoFicheroSeparado.Length));
+                while (medidasTexto.Width < tamañoLínea && textoFicheroSeparado[palabraActual + palabrasLínea - 1] != "\n" && ((palabraActual + palabrasLínea + 1) <= textoFicheroSeparado.Length));
                 //si sin la última palabra la longitud ya supera el tamaño máximo de línea, restamos 1 a palabras a coger
-                if (tamañoLetra.Width >= tamañoLínea && n > 1) 
-                { n--; }
+                if (medidasTexto.Width >= tamañoLínea && palabrasLínea > 1) 
+                { palabrasLínea--; }
                 s = "";
-                for (int j = 0; j < n; j++)
+                for (int j = 0; j < palabrasLínea; j++)
                 {
                     if (textoFicheroSeparado[j + palabraActual] != "\n")
                     { s = s + textoFicheroSeparado[j + palabraActual] + " ";}
-                    else
-                    {s = s ?? ""; } //nada
                     // i advances once per consumed token, so the outer loop always makes progress.
                     i++;
                 }
                 // A '\n' inside a token splits the chunk into several display lines, each stored
                 // with its own measured size.
                 string[] lineas = s.Split('\n');
-                int l = 0; //primera líneas
+                int primera = 0;
                 //en la condición siguiente, quitamos la primera línea vacía
                 if (lineas[0] == "")
-                { l++; }
-                for (int j = l; j < lineas.Length; j++)
+                { primera++; }
+                for (int j = primera; j < lineas.Length; j++)
                 {
                     textoConGuíasLínea.tamaño = g.MeasureString(lineas[j], fuente);
                     textoConGuíasLínea.texto = lineas[j];
@@ -944,13 +942,13 @@ namespace Entrenador_de_lectura_rápida
             {
                 if (i != posiciónNúmero && i != posiciónSegundoNúmero)
                 {
-                    int aux;
+                    int otroNúmero;
                     do
                     {
-                        aux = random.Next(10);
+                        otroNúmero = random.Next(10);
                     }
-                    while (númerosEO2.Contains(aux));
-                    númerosEO2[i] = aux;
+                    while (númerosEO2.Contains(otroNúmero));
+                    númerosEO2[i] = otroNúmero;
                 }
             }
         }
@@ -980,7 +978,7 @@ namespace Entrenador_de_lectura_rápida
                     return 10000; 
                 }
                 else
-                { return 10;  };
+                { return 10;  }
             }
         }
 
@@ -1090,20 +1088,20 @@ namespace Entrenador_de_lectura_rápida
 
     private string LeeLinea(int palabraInicial)
     {
-        SizeF tamañoLetra = new SizeF(0, 0);
+        SizeF medidasTexto = new SizeF(0, 0);
         int i = 0;
         Font fuente = new Font("Arial", 12, FontStyle.Regular);
         string s = "";
         Graphics g = this.CreateGraphics();
 
-        tamañoLetra = g.MeasureString(s, fuente);
+        medidasTexto = g.MeasureString(s, fuente);
         do
         {
             s = s  + " " + textoFicheroSeparado[palabraInicial + i];
             i++;
-            tamañoLetra = g.MeasureString(s, fuente);
+            medidasTexto = g.MeasureString(s, fuente);
         }
-        while (tamañoLetra.Width < 400 && textoFicheroSeparado[palabraInicial + i] != "\n");
+        while (medidasTexto.Width < 400 && textoFicheroSeparado[palabraInicial + i] != "\n");
         s = textoFicheroSeparado[palabraInicial];
         for (int j = 0; j < i-1; j++)
         {
@@ -1134,8 +1132,7 @@ namespace Entrenador_de_lectura_rápida
 
     private void panel1_Paint(object sender, PaintEventArgs e)
     {
-        float px, py, py2;
-        String s1, s2,s3;
+        float x1, x2, x3;
         if (mostrar==true)
         {
             // Paints only while the timer runs or is paused and n is below the appearance count.
@@ -1145,16 +1142,16 @@ namespace Entrenador_de_lectura_rápida
                 switch (ejercicioComboBox.Text)
                 {
                     case "EL1":
-                        px = 32;
-                        py = CargaSeparación() + px;
-                        Dibuja(e, azar1[n], new PointF(px, 40f));
-                        Dibuja(e, azar2[n], new PointF(py, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
+                        Dibuja(e, azar1[n], new PointF(x1, 40f));
+                        Dibuja(e, azar2[n], new PointF(x2, 40f));
                         break;
                     case "EL2":
-                        px = 32;
-                        py = CargaSeparación() + px;
-                        Dibuja(e, azar1[n], new PointF(px, 40f));
-                        Dibuja(e, azar2[n], new PointF(py, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
+                        Dibuja(e, azar1[n], new PointF(x1, 40f));
+                        Dibuja(e, azar2[n], new PointF(x2, 40f));
                         break;
                     case "EL3":
                         Dibuja(e, getTextoConGuías(n, 1), new PointF(3f, 3f));
@@ -1163,19 +1160,17 @@ namespace Entrenador_de_lectura_rápida
                         Dibuja(e, getTextoConGuías(n, 1), new PointF(3f, 3f));
                         break;
                     case "EL5":
-                        // Paged exercises draw 20 lines per page here, while other code uses
-                        // configuración.líneasPágina for paging. The two must agree.
-                        Dibuja(e, getTextoConGuías(páginaMostrada * 20, 20), new PointF(3f, 3f));
+                        Dibuja(e, getTextoConGuías(páginaMostrada * configuración.líneasPágina, configuración.líneasPágina), new PointF(3f, 3f));
                         break;
                     case "EL6":
-                        Dibuja(e, getTextoConGuías(páginaMostrada * 20, 20), new PointF(3f, 3f));
+                        Dibuja(e, getTextoConGuías(páginaMostrada * configuración.líneasPágina, configuración.líneasPágina), new PointF(3f, 3f));
                         break;
                     case "EL7":
-                        Dibuja(e, getTextoConGuías(páginaMostrada * 20, 20), new PointF(3f, 3f));
+                        Dibuja(e, getTextoConGuías(páginaMostrada * configuración.líneasPágina, configuración.líneasPágina), new PointF(3f, 3f));
                         DibujaGuías(e, configuración.NSaltos, saltoGuías,líneaGuías);
                         break;
                     case "EL8":
-                        Dibuja(e, getTextoConGuías(páginaMostrada * 20, 20), new PointF(3f, 3f));
+                        Dibuja(e, getTextoConGuías(páginaMostrada * configuración.líneasPágina, configuración.líneasPágina), new PointF(3f, 3f));
                         DibujaGuías(e, configuración.NSaltos, saltoGuías, líneaGuías);
                         break;
                     case "EO1":
@@ -1192,50 +1187,43 @@ namespace Entrenador_de_lectura_rápida
                         Dibuja(e, palabrasEO4[2*n] + "  " + palabrasEO4[2*n+1]);
                         break;
                     case "EPM1":
-                        px = 32;
-                        py = CargaSeparación() + px;
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
                         // EPM indexes by nEPM, the answer counter, not by n.
-                        s1 = azar1[nEPM];
-                        s2 = azar2[nEPM];
-                        Dibuja(e, s1, new PointF(px, 40f));
-                        Dibuja(e, s2, new PointF(py, 40f));
+                        Dibuja(e, azar1[nEPM], new PointF(x1, 40f));
+                        Dibuja(e, azar2[nEPM], new PointF(x2, 40f));
                         break;
                     case "EPM2":
-                        px = 32;
-                        py = CargaSeparación() + px;
-                        s1 = azar1[nEPM];
-                        s2 = azar2[nEPM];
-                        Dibuja(e, s1, new PointF(px, 40f));
-                        Dibuja(e, s2, new PointF(py, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
+                        Dibuja(e, azar1[nEPM], new PointF(x1, 40f));
+                        Dibuja(e, azar2[nEPM], new PointF(x2, 40f));
                         break;
                     case "EPM3":
-                        px = 32;
-                        py = CargaSeparación() * 3 / 4 + px;
-                        py2 = CargaSeparación() + py;
-                        s1 = azar1[nEPM];
-                        s2 = azar2[nEPM];
-                        s3 = azar3[nEPM];
-                        Dibuja(e, s1, new PointF(px, 40f));
-                        Dibuja(e, s2, new PointF(py, 40f));
-                        Dibuja(e, s3, new PointF(py2, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() * 3 / 4 + x1;
+                        x3 = CargaSeparación() + x2;
+                        Dibuja(e, azar1[nEPM], new PointF(x1, 40f));
+                        Dibuja(e, azar2[nEPM], new PointF(x2, 40f));
+                        Dibuja(e, azar3[nEPM], new PointF(x3, 40f));
                         break;
                     case "EMD1":
-                        px = 32;
-                        py = CargaSeparación() + px;
-                        Dibuja(e, azar1[n], new PointF(px, 40f));
-                        Dibuja(e, azar2[n], new PointF(py, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
+                        Dibuja(e, azar1[n], new PointF(x1, 40f));
+                        Dibuja(e, azar2[n], new PointF(x2, 40f));
                         break;
                     case "EMD2":
-                        px = 32;
-                        py = CargaSeparación() + px;
-                        Dibuja(e, azar1[n], new PointF(px, 40f));
-                        Dibuja(e, azar2[n], new PointF(py, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
+                        Dibuja(e, azar1[n], new PointF(x1, 40f));
+                        Dibuja(e, azar2[n], new PointF(x2, 40f));
                         break;
                     case "EMD3":
-                        px = 32;
-                        py = CargaSeparación() + px;
-                        Dibuja(e, azar1[n], new PointF(px, 40f));
-                        Dibuja(e, azar2[n], new PointF(py, 40f));
+                        x1 = 32;
+                        x2 = CargaSeparación() + x1;
+                        Dibuja(e, azar1[n], new PointF(x1, 40f));
+                        Dibuja(e, azar2[n], new PointF(x2, 40f));
                         break;
                     case "EVM1":
                         Dibuja(e, palabrasMostradas[n], new PointF(200f, 40f));
@@ -1283,12 +1271,11 @@ namespace Entrenador_de_lectura_rápida
     {
         Font fuente = new Font("Arial", 18.25f, FontStyle.Bold);
         SolidBrush drawBrush = new SolidBrush(Color.Black);
-        Pen lapiz = new Pen(Color.Blue);
         PointF randomP = new PointF();
-        int randomX = panel1.Width - (int)e.Graphics.MeasureString(texto, fuente).Width;
-        int randomY = panel1.Height - (int)e.Graphics.MeasureString(texto, fuente).Height;
-        randomP.X = random.Next(randomX);
-        randomP.Y = random.Next(randomY);
+        int máximoX = panel1.Width - (int)e.Graphics.MeasureString(texto, fuente).Width;
+        int máximoY = panel1.Height - (int)e.Graphics.MeasureString(texto, fuente).Height;
+        randomP.X = random.Next(máximoX);
+        randomP.Y = random.Next(máximoY);
         e.Graphics.DrawString(texto, fuente, drawBrush, randomP);
     }
 
@@ -1299,7 +1286,6 @@ namespace Entrenador_de_lectura_rápida
         Font fuente24 = new Font("Arial", 24, FontStyle.Bold);
         Font fuenteFinal;
         SolidBrush drawBrush = new SolidBrush(Color.Black);
-        Pen lapiz = new Pen(Color.Blue);
             // Paced texts use 12 pt so they match the font RellenaTextoConGuías measured lines
             // with. Changing one without the other misaligns line breaks.
             if (ejerciciosMetrónomo.Contains(ejercicioComboBox.Text))
@@ -1327,7 +1313,6 @@ namespace Entrenador_de_lectura_rápida
     /// <param name="línea"></param> # de línea de la página 
     private void DibujaGuías(PaintEventArgs e, int nSaltos, int nSaltoActual, int línea)
     {
-        Point posición = new Point();
         Color color = new Color();
         
         // Dot colour priority: hidden if guides are off or reading is manual, always band 1 if
@@ -1343,7 +1328,6 @@ namespace Entrenador_de_lectura_rápida
         { color = configuración.ColorFranja2; }
         else color = Color.Transparent;
         
-        posición.Y = (int)((línea - 1) * configuración.altoLínea +3);
         DibujaCírculo(e, configuración.PosiciónCículo(nSaltoActual, línea, 0), color);
         DibujaCírculo(e, configuración.PosiciónCículo(nSaltoActual, línea, 1), color);
        
@@ -1454,7 +1438,6 @@ namespace Entrenador_de_lectura_rápida
     
     private void RellenaComboEjercicios()
     {
-        string s = "";
         ejercicioComboBox.Items.Clear();
         switch (tipo)
         {
@@ -1463,41 +1446,36 @@ namespace Entrenador_de_lectura_rápida
                 {
                     // Names are built from the enum name plus an index, such as "EL" + 3 = "EL3".
                     // They must match the strings used in the switches and in database queries.
-                    s = tipo + i.ToString();
-                    ejercicioComboBox.Items.Add(s);
-                };
+                    ejercicioComboBox.Items.Add(tipo + i.ToString());
+                }
                 ejercicioComboBox.Text = "EL1";
                 break;
             case TipoEntrenamiento.EO:
                 for (int i = 1; i <= 4; i++)
                 {
-                    s = tipo + i.ToString();
-                    ejercicioComboBox.Items.Add(s);
-                };
+                    ejercicioComboBox.Items.Add(tipo + i.ToString());
+                }
                 ejercicioComboBox.Text = "EO1";
                 break;
             case TipoEntrenamiento.EPM:
                 for (int i = 1; i <= 3; i++)
                 {
-                    s = tipo + i.ToString();
-                    ejercicioComboBox.Items.Add(s);
-                } ;
+                    ejercicioComboBox.Items.Add(tipo + i.ToString());
+                }
                 ejercicioComboBox.Text = "EPM1";
                 break;
             case TipoEntrenamiento.EVM:
                 for (int i = 1; i <= 4; i++)
                 {
-                    s = tipo + i.ToString();
-                    ejercicioComboBox.Items.Add(s);
-                };
+                    ejercicioComboBox.Items.Add(tipo + i.ToString());
+                }
                 ejercicioComboBox.Text = "EVM1";
                 break;
             case TipoEntrenamiento.EMD:
                 for (int i = 1; i <= 3; i++)
                 {
-                    s = tipo + i.ToString();
-                    ejercicioComboBox.Items.Add(s);
-                } ;
+                    ejercicioComboBox.Items.Add(tipo + i.ToString());
+                }
                 ejercicioComboBox.Text = "EMD1";
                 break;
 
@@ -1512,10 +1490,10 @@ namespace Entrenador_de_lectura_rápida
         SizeF medidasTexto = new SizeF();
         medidasTexto = g.MeasureString(texto, fuente);
         g.Dispose();
-        int randomX = panel1.Width - (int)medidasTexto.Width;
-        int randomY = panel1.Height - (int)medidasTexto.Height;
-        posiciónAleatoria.X = random.Next(randomX);
-        posiciónAleatoria.Y = random.Next(randomY);
+        int máximoX = panel1.Width - (int)medidasTexto.Width;
+        int máximoY = panel1.Height - (int)medidasTexto.Height;
+        posiciónAleatoria.X = random.Next(máximoX);
+        posiciónAleatoria.Y = random.Next(máximoY);
         return posiciónAleatoria;
     }
 
@@ -1531,7 +1509,7 @@ namespace Entrenador_de_lectura_rápida
         Redibujar();
         //reproducción de sonido
         if (ejerciciosMetrónomo.Contains(ejercicioComboBox.Text) && ejercicioComboBox.Text != "EL3" && ejercicioComboBox.Text != "EL4" && configuración.Metrónomo)
-        { sp.Play(); }
+        { sonidoClic.Play(); }
 
             //actualizamos índice líneas de texto con guías
         if (lecturaAsistida && ejerciciosMetrónomo.Contains(ejercicioComboBox.Text)) //lo que detecta el final y lo mueve entre lineas sigue funcionando
@@ -1651,24 +1629,24 @@ namespace Entrenador_de_lectura_rápida
 
     private void EscribePreguntas(string ejercicio)
     {
-        Label resp1 = new Label();
-        Label resp2 = new Label();
+        Label pregunta1 = new Label();
+        Label pregunta2 = new Label();
         respuestas1.Clear();
         respuestas2.Clear();
-        resp1.Location = new Point(10, 10);
-        resp1.Text = entrenamientosTableAdapter1.ScalarQueryPregunta1ById(ejercicio);
-        resp1.Font = fuenteRespuestas;
-        resp1.AutoSize = true;
-        resp1.ForeColor = Color.Blue;
-        panel1.Controls.Add(resp1);
-        resp2.Location = new Point(250, 10);
-        // resp2 is given the combo text while resp1 uses the parameter. The two are the same at
-        // every call site shown.
-        resp2.Text = entrenamientosTableAdapter1.ScalarQueryPregunta2ById(ejercicioComboBox.Text);
-        resp2.Font = fuenteRespuestas;
-        resp2.AutoSize = true;
-        resp2.ForeColor = Color.Blue;
-        panel1.Controls.Add(resp2);
+        pregunta1.Location = new Point(10, 10);
+        pregunta1.Text = entrenamientosTableAdapter1.ScalarQueryPregunta1ById(ejercicio);
+        pregunta1.Font = fuenteRespuestas;
+        pregunta1.AutoSize = true;
+        pregunta1.ForeColor = Color.Blue;
+        panel1.Controls.Add(pregunta1);
+        pregunta2.Location = new Point(250, 10);
+        // pregunta2 is given the combo text while pregunta1 uses the parameter. The two are the
+        // same at every call site shown.
+        pregunta2.Text = entrenamientosTableAdapter1.ScalarQueryPregunta2ById(ejercicioComboBox.Text);
+        pregunta2.Font = fuenteRespuestas;
+        pregunta2.AutoSize = true;
+        pregunta2.ForeColor = Color.Blue;
+        panel1.Controls.Add(pregunta2);
 
     }
 
@@ -1734,11 +1712,11 @@ namespace Entrenador_de_lectura_rápida
         {palabraInventada = palabraAleatoriaByEjercicio(ejercicioComboBox.Text);}
         while( a1.Contains(palabraInventada));
         a1[posiciónRepetida] = palabraInventada;
-        int i2=0;
+        int índice=0;
         foreach (string s in aOrdenar)
         {
-            ordenados[i2] = s;
-            i2++;
+            ordenados[índice] = s;
+            índice++;
         }
         return ordenados;
     }
@@ -1937,11 +1915,11 @@ namespace Entrenador_de_lectura_rápida
     //Selecciona la dificultad máxima alcanzada por el usuario 
     private void AjustaDificultad()
     {
-    string last = progreso_EntrenamientoTableAdapter1.ScalarQueryMaxNivelByEntrenamientoUser(configuración.IdUsuario, ejercicioComboBox.Text);
-    int dif = 1;
-    if (last != null)
-    { dif = Convert.ToInt32(last); }
-    dificultadComboBox.Text = (dif.ToString());
+    string nivelMáximo = progreso_EntrenamientoTableAdapter1.ScalarQueryMaxNivelByEntrenamientoUser(configuración.IdUsuario, ejercicioComboBox.Text);
+    int dificultad = 1;
+    if (nivelMáximo != null)
+    { dificultad = Convert.ToInt32(nivelMáximo); }
+    dificultadComboBox.Text = dificultad.ToString();
     }
 
     private void ConfiguraVelocímetro()
@@ -1996,7 +1974,6 @@ namespace Entrenador_de_lectura_rápida
     private void CorregirEO4()
     {
         Font fuente = new Font("Arial", 15, FontStyle.Bold);
-        Font fuenteSubrayada = new Font("Arial", 15, FontStyle.Underline);
         bool acierto = false;
         bool acierto2 = false;
         Label correcto = new Label();
@@ -2428,7 +2405,6 @@ namespace Entrenador_de_lectura_rápida
     {
         PararTimers();
         RichTextBox texto = new RichTextBox();
-        Font fuente = new Font("Arial", 15, FontStyle.Bold);
         texto.Location = new Point(104, 200);
         texto.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         texto.Size = new Size(320, 140);
