@@ -413,7 +413,7 @@ namespace Entrenador_de_lectura_rápida
             configuración.NFranja2 = (int)nFranja2Numeric.Value;
             configuración.ActivaFranja2 = activaCheckBox.Checked;
             // The control value is shifted by one before storing: a control value of 6 is stored
-            // as 7. ConfigaControles subtracts the one again, so both sides must change together.
+            // as 7. ConfiguraControles subtracts the one again, so both sides must change together.
             configuración.SetTamañoPuntos((int)tamañoGuíasNumericUpDown.Value + 1);
             configuración.NingunaGuía = ningunaCheckBox.Checked;
             configuración.SiempreGuías = siempreGuíasCheckBox.Checked;
@@ -430,7 +430,7 @@ namespace Entrenador_de_lectura_rápida
 
         private void ConfiguraciónUC_Load(object sender, EventArgs e)
         {
-            ConfigaControles();
+            ConfiguraControles();
             CargaToolTip();
         }
         private void CargaToolTip()
@@ -447,7 +447,7 @@ namespace Entrenador_de_lectura_rápida
         /// controls set above it and, when checked, clears siempreGuíasCheckBox. That clear writes
         /// SiempreGuías = false to the configuration before the next line reads it back.
         /// </summary>
-        private void ConfigaControles()
+        private void ConfiguraControles()
         {
             restriccionesCheckBox.Checked = configuración.sinRestricciones;
             incorrectoTeclaText.Text = configuración.TeclaIncorrecto.ToString().ToUpper();
@@ -521,7 +521,6 @@ namespace Entrenador_de_lectura_rápida
 
         private void activaCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            nFranja2Numeric.Enabled = activaCheckBox.Checked;
             nFranja2Numeric.Enabled = activaCheckBox.Checked;
             color2Button.Enabled = activaCheckBox.Checked;
         }

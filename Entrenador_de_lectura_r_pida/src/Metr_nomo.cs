@@ -10,13 +10,13 @@ namespace Entrenador_de_lectura_rápida
         public int GolpesMinuto { get; set; }
         public int Cadencia { get; set; }
         public int SaltosLinea { get; set; }
-        private SoundPlayer sp;
+        private SoundPlayer sonidoClic;
         private Timer timer = new Timer();
-        private int i;
+        private int golpe;
 
         public Metrónomo(int golpesMinuto, int cadencia, int saltosLinea)
         {
-            sp = new SoundPlayer(Resources.clic);
+            sonidoClic = new SoundPlayer(Resources.clic);
             GolpesMinuto = golpesMinuto;
             Cadencia = cadencia;
             SaltosLinea = saltosLinea;
@@ -29,16 +29,16 @@ namespace Entrenador_de_lectura_rápida
 
         private void OnTimedEvent(object source, ElapsedEventArgs e)
         {
-            sp.Play();
-            Console.WriteLine("Interval: " + timer.Interval.ToString() + " i: " + i.ToString() + " - Tiempo: " + DateTime.Now.TimeOfDay.ToString());
-            ++i;
+            sonidoClic.Play();
+            Console.WriteLine("Interval: " + timer.Interval.ToString() + " i: " + golpe.ToString() + " - Tiempo: " + DateTime.Now.TimeOfDay.ToString());
+            ++golpe;
             // Wraps the beat counter. For example, with 4 the counter cycles 0, 1, 2, 3. A value
             // of 0 throws DivideByZeroException.
-            i = i % SaltosLinea;
+            golpe = golpe % SaltosLinea;
 
-            // The interval set here is the wait before the next click, so only the gap after i
+            // The interval set here is the wait before the next click, so only the gap after golpe
             // reaches 1 uses the emphasis rate.
-            if (i == 1)
+            if (golpe == 1)
                 timer.Interval = GetMsCadencia();
             else
                 timer.Interval = GetMsPausa();
@@ -46,8 +46,8 @@ namespace Entrenador_de_lectura_rápida
 
         public void Start()
         {
-            // The first click comes after one normal pause. The counter i keeps its value across
-            // Stop and Start.
+            // The first click comes after one normal pause. The counter golpe keeps its value
+            // across Stop and Start.
             timer.Interval = GetMsPausa();
             timer.Start();
         }

@@ -144,9 +144,9 @@ namespace Entrenador_de_lectura_rápida
             // Keeps the aspect ratio when fitting the banner to the window. For example, with an
             // old width of 727 and a window width of 600, the new width is 584, f is about 0.803,
             // and a height of 150 becomes 120. An old width of 0 would make f infinite.
-            int anchoantiguo = this.CajetínPictureBox.Width;
+            int anchoAntiguo = this.CajetínPictureBox.Width;
             this.CajetínPictureBox.Width = this.Width - 16;
-            float f = (float)this.CajetínPictureBox.Width / (float)anchoantiguo;
+            float f = (float)this.CajetínPictureBox.Width / anchoAntiguo;
             this.CajetínPictureBox.Height = (int)(this.CajetínPictureBox.Height * f);
         }
 
@@ -691,7 +691,7 @@ namespace Entrenador_de_lectura_rápida
             ConfiguraciónForm configuraciónForm;
             // The speedometer needs more than one recorded test for this user. A null count also
             // makes the comparison false.
-            if ((progresoTableAdapter1.ScalarQueryNúmeroTestsRealizadosByUsuario(configuración.IdUsuario) > 1)) {
+            if (progresoTableAdapter1.ScalarQueryNúmeroTestsRealizadosByUsuario(configuración.IdUsuario) > 1) {
                 configuraciónForm = new ConfiguraciónForm(Tipos.TipoConfig.Velocímetro, configuración);
                 configuraciónForm.ShowDialog();
                 // The dialog may change speed or difficulty, so an open exercise and the icon are
@@ -739,26 +739,25 @@ namespace Entrenador_de_lectura_rápida
                 // Splits the stored seconds into whole hours and leftover minutes, dropping the
                 // seconds. For example, 7384 s gives 2 h and 184 s, which is 3 min, so the label
                 // shows "02:03".
-                double? aux = (double?)segundosTotales / 3600;
-                horas = (int)aux.Value;
+                double? horasExactas = segundosTotales / 3600;
+                horas = (int)horasExactas.Value;
                 minutos = ((int)segundosTotales.Value - (3600 * horas)) / 60;
             }
-            // Despite the names, minS holds the hours and segS holds the minutes. Only values
-            // under 10 get a leading zero, so 100 hours or more shows three digits.
-            String minS;
+            // Only values under 10 get a leading zero, so 100 hours or more shows three digits.
+            String horasTexto;
             if (horas < 10) {
-                minS = "0" + horas;
+                horasTexto = "0" + horas;
             } else {
-                minS = horas.ToString();
+                horasTexto = horas.ToString();
             }
-            String segS;
+            String minutosTexto;
             if (minutos < 10) {
-                segS = "0" + minutos;
+                minutosTexto = "0" + minutos;
             } else {
-                segS = minutos.ToString();
+                minutosTexto = minutos.ToString();
             }
 
-            tiempoUsoLabel.Text = minS + ":" + segS;
+            tiempoUsoLabel.Text = horasTexto + ":" + minutosTexto;
 
         }
 

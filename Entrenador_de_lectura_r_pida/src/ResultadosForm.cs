@@ -13,13 +13,13 @@ namespace Entrenador_de_lectura_rápida
         private Label resultadosLabel;
         private Button aceptarButton;
 
-        public ResultadosForm(int segundos, int correctas, int v, int vm)
+        public ResultadosForm(int segundos, int correctas, int velocidadLectura, int velocidadComprensión)
         {
             InitializeComponent();
             resultadosLabel.Text = "Tiempo de lectura: " + (segundos / 60).ToString("00") + ":" + (segundos % 60).ToString("00") +
                 "\nRespuestas correctas: " + correctas +
-                "\nVelocidad de lectura: " + v + " ppm" +
-                "\nVelocidad de comprensión: " + vm + " ppm";
+                "\nVelocidad de lectura: " + velocidadLectura + " ppm" +
+                "\nVelocidad de comprensión: " + velocidadComprensión + " ppm";
         }
 
         private void InitializeComponent()

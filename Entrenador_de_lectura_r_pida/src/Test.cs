@@ -63,7 +63,6 @@ namespace Entrenador_de_lectura_rápida
         /// </summary>
         private void Test_Load(object sender, EventArgs e)
         {
-            EntrenadorLRDataSet ds = new EntrenadorLRDataSet();
             EntrenadorLRDataSet.TestsDataTable test = testsTableAdapter1.GetDataById(nTest);
             TestLbl.Text = "Test: " + test[0].Nombre;
             TestLbl.Visible = true;
@@ -76,7 +75,6 @@ namespace Entrenador_de_lectura_rápida
         /// </summary>
         private void RellenarPreguntas()
         {
-            EntrenadorLRDataSet ds = new EntrenadorLRDataSet();
             EntrenadorLRDataSet.Preguntas_TestDataTable preguntas = preguntas_TestTableAdapter1.GetDataByTest(nTest);
             respuestas = new string[preguntas.Count];
             respuestasCorrectas = new string[preguntas.Count];
@@ -143,9 +141,9 @@ namespace Entrenador_de_lectura_rápida
             if (rd.Checked) 
             {
                 string textoTag = rd.Tag.ToString();
-                string[] textoBytes = textoTag.Split('-');
-                int numPregunta=int.Parse(textoBytes[0]);
-                string numRespuesta = textoBytes[1];
+                string[] partesTag = textoTag.Split('-');
+                int numPregunta=int.Parse(partesTag[0]);
+                string numRespuesta = partesTag[1];
                 // Assumes question numbers run 1..N with no gaps, so question 1 maps to slot 0.
                 respuestas[numPregunta - 1] = numRespuesta;
             }
@@ -200,9 +198,9 @@ namespace Entrenador_de_lectura_rápida
             radioButtons.Clear();
         }
 
-        private void MuestraResultados(int segundos, int correctas,int v,int vm)
+        private void MuestraResultados(int segundos, int correctas, int velocidadBruta, int velocidadComprensión)
         {
-            ResultadosForm f = new ResultadosForm(segundos,correctas,v,vm);
+            ResultadosForm f = new ResultadosForm(segundos,correctas,velocidadBruta,velocidadComprensión);
             f.ShowDialog();
         }
         /// <summary>
@@ -216,7 +214,7 @@ namespace Entrenador_de_lectura_rápida
             {
                 ultimoTest = 0;
             }
-            if (nTest > ultimoTest && ultimoTest!=null)
+            if (nTest > ultimoTest)
             {
                 progresoTableAdapter1.InsertProgreso(usuario, nTest, velocidadBruta, velocidadComprensión, DateTime.Now);
             }
