@@ -26,10 +26,9 @@ namespace Entrenador_de_lectura_rápida
             excepcionesFP = new List<string>();
             excepcionesS = new List<string>();
             excepcionesP = new List<string>();
-            DateTime d = System.DateTime.Now;
             // Seeded from the clock; Ticks is truncated to int. Two instances made in the same
             // tick produce the same sequence.
-            random = new Random((int)d.Ticks);
+            random = new Random((int)DateTime.Now.Ticks);
             RellenaExcepciones();
         }
         /// <summary>
@@ -201,8 +200,7 @@ namespace Entrenador_de_lectura_rápida
         /// </summary>
         private string getRandom(string[] listado)
         {
-            int counter = listado.Count();
-            return listado[random.Next(counter)];
+            return listado[random.Next(listado.Length)];
         }
         public string getRandomFrutas()
         {
@@ -239,7 +237,7 @@ namespace Entrenador_de_lectura_rápida
         }
         public string getRandomAdjetivo()
         {
-            return getRandom(adjectivos);
+            return getRandom(adjetivos);
         }
         //Listado de palabras:
         string[] artículos = { "el", "la", "los", "las", "un", "una", "unos", "unas" };
@@ -258,7 +256,7 @@ namespace Entrenador_de_lectura_rápida
                             "búhos","nene","nena","nenes","nenas","niño","niña","niños","niñas","foca","foco","focas","focos","mapa",
                             "mapas","mano","manos","foto","fotos"};
 
-        string[] adjectivos = {"grande","grandes","pequeño","pequeña","pequeños","pequeñas","bueno","buena","buenos","buenas","malo",
+        string[] adjetivos = {"grande","grandes","pequeño","pequeña","pequeños","pequeñas","bueno","buena","buenos","buenas","malo",
                       "mala","malos","malas","rojo","roja","rojos","rojas","azul","azules","verde","verdes","amarillo","amarilla",
                       "amarillos","amarillas","gris","grises","negro","negra","negros","negras","blanco","blanca","blancos","blancas",
                       "marrón","marrones","caro","cara","caros","caras","barato","barata","baratos","baratas","limpio","limpia","limpios",

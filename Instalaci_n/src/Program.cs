@@ -8,7 +8,7 @@ namespace Instalación
         static void Main(string[] args)
         {
             Console.WriteLine("Tipo de instalación: "+DetectaTipoCompilación());
-            Process v  = new Process();
+            Process instalador = new Process();
             try
             {
                 // The type is detected again here. The try only catches the exception at this
@@ -16,16 +16,16 @@ namespace Instalación
                 switch (DetectaTipoCompilación())
                 {
                     case TipoCompilación.x86:
-                        v.StartInfo.FileName = "InstalarTSR1_1_x86.exe";
-                        v.Start();
+                        instalador.StartInfo.FileName = "InstalarTSR1_1_x86.exe";
+                        instalador.Start();
                         break;
                     case TipoCompilación.x64:
-                        v.StartInfo.FileName = "InstalarTSR1_1_x64.exe";
-                        v.Start();
+                        instalador.StartInfo.FileName = "InstalarTSR1_1_x64.exe";
+                        instalador.Start();
                         break;
                     case TipoCompilación.any:
-                        v.StartInfo.FileName = "InstalarTSR1_1_Any.exe";
-                        v.Start();
+                        instalador.StartInfo.FileName = "InstalarTSR1_1_Any.exe";
+                        instalador.Start();
                         break;
                     default: break;
                 }
@@ -41,10 +41,10 @@ namespace Instalación
         
         static TipoCompilación DetectaTipoCompilación()
         {
-            // PROCESSOR_IDENTIFIER can be unset, and Contains on null then throws. The call on
-            // line 14 sits outside the try, so that exception ends the program before any
-            // installer starts.
-            string architecture = Environment.GetEnvironmentVariable("PROCESSOR_IDENTIFIER");
+            // PROCESSOR_IDENTIFIER can be unset, and Contains on null then throws. The first call,
+            // in Main's first line, sits outside the try, so that exception ends the program
+            // before any installer starts.
+            string identificadorProcesador = Environment.GetEnvironmentVariable("PROCESSOR_IDENTIFIER");
 
             // IntPtr.Size gives this process's word size, not the machine's. A 32-bit process
             // always gets the Any package, whatever the processor maker.
@@ -54,9 +54,9 @@ namespace Instalación
             }
             else if (IntPtr.Size == 8)
             {
-                if (architecture.Contains("Intel"))
+                if (identificadorProcesador.Contains("Intel"))
                     return TipoCompilación.x86;
-                else if (architecture.Contains("AMD"))
+                else if (identificadorProcesador.Contains("AMD"))
                     return TipoCompilación.x64;
                 else
                     return TipoCompilación.any;
