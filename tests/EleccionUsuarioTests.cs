@@ -17,7 +17,7 @@ namespace Pruebas
             Elección_Usuario elección = new Elección_Usuario();
             elección.Show();
             Assert.Equal("0 usuarios existentes", Campo<Label>(elección, "ExistenteLabel").Text);
-            Assert.False(Campo<Button>(elección, "selccionarButton").Enabled);
+            Assert.False(Campo<Button>(elección, "seleccionarButton").Enabled);
             Assert.Equal(12, new TestsTableAdapter().GetData().Count);
             Assert.Equal(5, new TestsTableAdapter().ScalarQueryIdTestByNombre("T4"));
             Assert.Equal(21, new Preguntas_TestTableAdapter().GetDataByTest(5).Count);
@@ -45,7 +45,7 @@ namespace Pruebas
             Elección_Usuario elección = new Elección_Usuario();
             elección.Show();
             Campo<TextBox>(elección, "nuevoUsuarioTextBox").Text = "Luis";
-            foreach (string botón in new[] { "selccionarButton", "nuevoButton" })
+            foreach (string botón in new[] { "seleccionarButton", "nuevoButton" })
             {
                 string pide = null;
                 var mensajes = ConDiálogos(() => Campo<Button>(elección, botón).PerformClick(), f =>
@@ -104,7 +104,7 @@ namespace Pruebas
             foreach (var frase in new Frases_AnimadorTableAdapter().GetData().Where(f => f.Frase != "¡Qué atractivo te veo hoy, NOMBRE!"))
                 new Frases_UsuarioTableAdapter().Insert(luis, frase.Id_Frase);
             Campo<ComboBox>(elección, "usuariosComboBox").Text = "Luis";
-            Campo<Button>(elección, "selccionarButton").PerformClick();
+            Campo<Button>(elección, "seleccionarButton").PerformClick();
 
             Assert.False(elección.Visible);
             Principal principal = Application.OpenForms.OfType<Principal>().Single();

@@ -44,7 +44,7 @@ namespace Pruebas
         void ComprobarNivelYUsoRegistrados(string nivel, string ejercicio)
         {
             Assert.NotNull(new Progreso_EntrenamientoTableAdapter().ScalarQueryEntrenamientoHecho(nivel, ejercicio, configuración.IdUsuario));
-            Assert.NotNull(new Tiempo_UsoTableAdapter().ScalarQuerySegundosByUsusarioFecha(configuración.IdUsuario, DateTime.Today));
+            Assert.NotNull(new Tiempo_UsoTableAdapter().ScalarQuerySegundosByUsuarioFecha(configuración.IdUsuario, DateTime.Today));
         }
 
         /// <summary>

@@ -122,7 +122,7 @@ namespace Entrenador_de_lectura_rápida
         /// Esquina del punto k (0 al principio, 1 al final) del tramo nSalto del renglón línea
         /// (desde 1) de la página: el renglón de 12 palabras se reparte en NSaltos tramos
         /// </summary>
-        public Point PosiciónCículo(int nSalto, int línea, int k)
+        public Point PosiciónCírculo(int nSalto, int línea, int k)
         {
             int tramo = ancho12p / NSaltos;
             Size tamaño = GetTamañoPuntos();

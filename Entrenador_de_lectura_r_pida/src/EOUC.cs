@@ -1253,7 +1253,7 @@ namespace Entrenador_de_lectura_rápida
     private void BuscaSiguienteSaltoConTexto()
     {
         int posTextoActual = líneaGuías-1 + páginaMostrada * configuración.líneasPágina;
-            while (posTextoActual < textoConGuíasLista.Count && textoConGuíasLista[posTextoActual].tamaño.Width < configuración.PosiciónCículo(saltoGuías, líneaGuías, 0).X)
+            while (posTextoActual < textoConGuíasLista.Count && textoConGuíasLista[posTextoActual].tamaño.Width < configuración.PosiciónCírculo(saltoGuías, líneaGuías, 0).X)
             { 
                 líneaGuías++;
                 saltoGuías = 0;
@@ -1328,8 +1328,8 @@ namespace Entrenador_de_lectura_rápida
         { color = configuración.ColorFranja2; }
         else color = Color.Transparent;
         
-        DibujaCírculo(e, configuración.PosiciónCículo(nSaltoActual, línea, 0), color);
-        DibujaCírculo(e, configuración.PosiciónCículo(nSaltoActual, línea, 1), color);
+        DibujaCírculo(e, configuración.PosiciónCírculo(nSaltoActual, línea, 0), color);
+        DibujaCírculo(e, configuración.PosiciónCírculo(nSaltoActual, línea, 1), color);
        
     }
 
@@ -2623,7 +2623,7 @@ namespace Entrenador_de_lectura_rápida
         EntrenadorLRDataSetTableAdapters.Tiempo_UsoTableAdapter tiempoUsoTA = new EntrenadorLRDataSetTableAdapters.Tiempo_UsoTableAdapter();
         // Usage seconds are added to today's row for the user, or a new row is created. The
         // counter is then cleared so time is not counted twice.
-        resultado = tiempoUsoTA.ScalarQuerySegundosByUsusarioFecha(configuración.IdUsuario, DateTime.Today);
+        resultado = tiempoUsoTA.ScalarQuerySegundosByUsuarioFecha(configuración.IdUsuario, DateTime.Today);
         if (resultado == null)
         { tiempoUsoTA.InsertQuery(configuración.IdUsuario, DateTime.Today, segundosUso); }
         else

@@ -196,7 +196,7 @@ namespace Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters
             return suma == null ? (double?)null : Convert.ToDouble(suma);
         }
 
-        public int? ScalarQuerySegundosByUsusarioFecha(int? idUsuario, DateTime fecha)
+        public int? ScalarQuerySegundosByUsuarioFecha(int? idUsuario, DateTime fecha)
         {
             return Entero("SELECT [Segundos] FROM Tiempo_Uso WHERE [Id_Usuario]=? AND [Fecha]=?", idUsuario, fecha);
         }

@@ -33,7 +33,7 @@ namespace Entrenador_de_lectura_rápida.Users
             this.entrenadorLRDataSet = new Entrenador_de_lectura_rápida.EntrenadorLRDataSet();
             this.ExistenteLabel = new System.Windows.Forms.Label();
             this.nuevoUsuarioTextBox = new System.Windows.Forms.TextBox();
-            this.selccionarButton = new System.Windows.Forms.Button();
+            this.seleccionarButton = new System.Windows.Forms.Button();
             this.nuevoButton = new System.Windows.Forms.Button();
             this.nuevoLabel = new System.Windows.Forms.Label();
             this.usuariosTableAdapter1 = new Entrenador_de_lectura_rápida.EntrenadorLRDataSetTableAdapters.UsuariosTableAdapter();
@@ -76,16 +76,16 @@ namespace Entrenador_de_lectura_rápida.Users
             this.nuevoUsuarioTextBox.Size = new System.Drawing.Size(155, 26);
             this.nuevoUsuarioTextBox.TabIndex = 2;
             // 
-            // selccionarButton
+            // seleccionarButton
             // 
-            this.selccionarButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
-            this.selccionarButton.Location = new System.Drawing.Point(235, 57);
-            this.selccionarButton.Name = "selccionarButton";
-            this.selccionarButton.Size = new System.Drawing.Size(126, 37);
-            this.selccionarButton.TabIndex = 1;
-            this.selccionarButton.Text = "Seleccionar";
-            this.selccionarButton.UseVisualStyleBackColor = true;
-            this.selccionarButton.Click += new System.EventHandler(this.selccionarButton_Click);
+            this.seleccionarButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            this.seleccionarButton.Location = new System.Drawing.Point(235, 57);
+            this.seleccionarButton.Name = "seleccionarButton";
+            this.seleccionarButton.Size = new System.Drawing.Size(126, 37);
+            this.seleccionarButton.TabIndex = 1;
+            this.seleccionarButton.Text = "Seleccionar";
+            this.seleccionarButton.UseVisualStyleBackColor = true;
+            this.seleccionarButton.Click += new System.EventHandler(this.seleccionarButton_Click);
             // 
             // nuevoButton
             // 
@@ -134,7 +134,7 @@ namespace Entrenador_de_lectura_rápida.Users
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.nuevoLabel);
             this.Controls.Add(this.nuevoButton);
-            this.Controls.Add(this.selccionarButton);
+            this.Controls.Add(this.seleccionarButton);
             this.Controls.Add(this.nuevoUsuarioTextBox);
             this.Controls.Add(this.ExistenteLabel);
             this.Controls.Add(this.usuariosComboBox);
@@ -156,7 +156,7 @@ namespace Entrenador_de_lectura_rápida.Users
         private System.Windows.Forms.ComboBox usuariosComboBox;
         private System.Windows.Forms.Label ExistenteLabel;
         private System.Windows.Forms.TextBox nuevoUsuarioTextBox;
-        private System.Windows.Forms.Button selccionarButton;
+        private System.Windows.Forms.Button seleccionarButton;
         private System.Windows.Forms.Button nuevoButton;
         private System.Windows.Forms.Label nuevoLabel;
         private EntrenadorLRDataSetTableAdapters.UsuariosTableAdapter usuariosTableAdapter1;

@@ -83,7 +83,7 @@ namespace Entrenador_de_lectura_rápida.Users
             if (numeroUsuarios >= 3)
                 OcultaNuevoUsuario();
             else if (numeroUsuarios==0)
-                this.selccionarButton.Enabled = false;
+                this.seleccionarButton.Enabled = false;
 
             foreach (EntrenadorLRDataSet.UsuariosRow row in dataTable)
             {
@@ -1249,7 +1249,7 @@ AñadirRespuesta(12, 21, "d", "Ese dato no aparece en el relato");
             return (Properties.Settings.Default.ClaveActivación == configuración.claveActivación);
         }
 
-        private void selccionarButton_Click(object sender, EventArgs e)
+        private void seleccionarButton_Click(object sender, EventArgs e)
         {
             if (ComprobarClaveActivación())
             {
