@@ -9,9 +9,9 @@ namespace System.Diagnostics
     {
         public static object Start(string fileName)
         {
-            Type proceso = typeof(ProcessStartInfo).Assembly.GetType("System.Diagnostics.Process");
+            Type tipoProceso = typeof(ProcessStartInfo).Assembly.GetType("System.Diagnostics.Process");
             ProcessStartInfo inicio = new ProcessStartInfo("xdg-open", "\"" + fileName + "\"") { UseShellExecute = false };
-            return proceso.GetMethod("Start", new[] { typeof(ProcessStartInfo) }).Invoke(null, new object[] { inicio });
+            return tipoProceso.GetMethod("Start", new[] { typeof(ProcessStartInfo) }).Invoke(null, new object[] { inicio });
         }
     }
 }

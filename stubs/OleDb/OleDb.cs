@@ -20,9 +20,9 @@ namespace System.Data.OleDb
             string fichero = "";
             foreach (string parte in connectionString.Split(';'))
             {
-                string[] clave = parte.Split(new[] { '=' }, 2);
-                if (clave.Length == 2 && clave[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
-                    fichero = clave[1].Trim();
+                string[] claveValor = parte.Split(new[] { '=' }, 2);
+                if (claveValor.Length == 2 && claveValor[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
+                    fichero = claveValor[1].Trim();
             }
             string carpeta = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
             fichero = fichero.Replace("|DataDirectory|", carpeta.TrimEnd('\\', '/') + "\\").Replace('\\', Path.DirectorySeparatorChar);
