@@ -77,7 +77,7 @@ namespace Pruebas
         [Fact]
         public void EjercicioDeLecturaEL5PasaLasPaginasAlRitmoDelNivel()
         {
-            EOUC eouc = Entrenamiento("eLabel_Click", "EL5", "9", 1, 2, 3);
+            EOUC eouc = Entrenamiento("ELLabel_Click", "EL5", "9", 1, 2, 3);
             configuración.sinRestricciones = true;
             Assert.Equal("500 ppm", principal.velocímetroLabel.Text);
             Comenzar(eouc).PerformClick();
@@ -120,7 +120,7 @@ namespace Pruebas
         [Fact]
         public void EjercicioDeMemoriaVisualEVM1SeCorrige()
         {
-            EOUC eouc = Entrenamiento("EMDLabel_Click", "EVM1", "9", 1, 2, 3);
+            EOUC eouc = Entrenamiento("EVMLabel_Click", "EVM1", "9", 1, 2, 3);
             configuración.sinRestricciones = true;
             Comenzar(eouc).PerformClick();
             Espera(() => Comenzar(eouc).Text == "Corregir");
@@ -138,7 +138,7 @@ namespace Pruebas
         [Fact]
         public void EjercicioDeMemoriaDeDigitosEMD1SeCorrige()
         {
-            EOUC eouc = Entrenamiento("label1_Click", "EMD1", "1", 1);
+            EOUC eouc = Entrenamiento("EMDLabel_Click", "EMD1", "1", 1);
             Comenzar(eouc).PerformClick();
             Espera(() => Comenzar(eouc).Text == "Corregir");
             int n = Campo<int>(eouc, "n");
@@ -181,7 +181,7 @@ namespace Pruebas
         [Fact]
         public void EstadisticasDeLecturaTrasUnaLecturaManual()
         {
-            EOUC eouc = Entrenamiento("eLabel_Click", "EL6", "1", 1);
+            EOUC eouc = Entrenamiento("ELLabel_Click", "EL6", "1", 1);
             Campo<Button>(eouc, "lecturaAsistidaButton").PerformClick();
             Assert.False(configuración.Metrónomo);
             Comenzar(eouc).PerformClick();

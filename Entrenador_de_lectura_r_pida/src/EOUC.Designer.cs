@@ -310,7 +310,7 @@ this.Controls.Add(this.dificultadLabel);
 this.Controls.Add(this.label2);
 this.Name = "EOUC";
 this.Size = new System.Drawing.Size(596, 566);
-this.Load += new System.EventHandler(this.EUC_Load);
+this.Load += new System.EventHandler(this.EOUC_Load);
 ((System.ComponentModel.ISupportInitialize)(this.anteriorPictureBox)).EndInit();
 ((System.ComponentModel.ISupportInitialize)(this.siguientePictureBox)).EndInit();
 this.ResumeLayout(false);

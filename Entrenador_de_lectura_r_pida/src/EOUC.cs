@@ -1333,7 +1333,7 @@ namespace Entrenador_de_lectura_rápida
        
     }
 
-    private void EUC_Load(object sender, EventArgs e)
+    private void EOUC_Load(object sender, EventArgs e)
     {
   
            

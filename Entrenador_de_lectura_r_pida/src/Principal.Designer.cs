@@ -420,7 +420,7 @@ namespace Entrenador_de_lectura_rápida
             this.EMDLabel.Text = "EMD";
             this.EMDLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.EMDLabel.Visible = false;
-            this.EMDLabel.Click += new System.EventHandler(this.label1_Click);
+            this.EMDLabel.Click += new System.EventHandler(this.EMDLabel_Click);
             // 
             // EMPLabel
             // 
@@ -450,7 +450,7 @@ namespace Entrenador_de_lectura_rápida
             this.ELLabel.Text = "EL";
             this.ELLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.ELLabel.Visible = false;
-            this.ELLabel.Click += new System.EventHandler(this.eLabel_Click);
+            this.ELLabel.Click += new System.EventHandler(this.ELLabel_Click);
             // 
             // EOLabel
             // 
@@ -480,7 +480,7 @@ namespace Entrenador_de_lectura_rápida
             this.EVMLabel.Text = "EVM";
             this.EVMLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.EVMLabel.Visible = false;
-            this.EVMLabel.Click += new System.EventHandler(this.EMDLabel_Click);
+            this.EVMLabel.Click += new System.EventHandler(this.EVMLabel_Click);
             // 
             // testsComboBox
             // 

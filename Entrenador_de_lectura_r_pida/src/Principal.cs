@@ -632,7 +632,7 @@ namespace Entrenador_de_lectura_rápida
             this.EMPLabel.Visible = mostrar;
         }
 
-        private void eLabel_Click(object sender, EventArgs e) {
+        private void ELLabel_Click(object sender, EventArgs e) {
             tipoEntrenamiento = Tipos.TipoEntrenamiento.EL;
             MostrarEL();
         }
@@ -654,10 +654,7 @@ namespace Entrenador_de_lectura_rápida
             this.panel1.Controls.Add(eouc);
         }
 
-        /// <summary>
-        /// This handler is wired to EVMLabel, so it opens EVM, not EMD.
-        /// </summary>
-        private void EMDLabel_Click(object sender, EventArgs e) {
+        private void EVMLabel_Click(object sender, EventArgs e) {
             tipoEntrenamiento = Tipos.TipoEntrenamiento.EVM;
             panel1.Controls.Clear();
             eouc = new EOUC(Tipos.TipoEntrenamiento.EVM, configuración, this);
@@ -673,10 +670,7 @@ namespace Entrenador_de_lectura_rápida
             this.panel1.Controls.Add(eouc);
         }
 
-        /// <summary>
-        /// This handler is wired to EMDLabel and opens EMD.
-        /// </summary>
-        private void label1_Click(object sender, EventArgs e) {
+        private void EMDLabel_Click(object sender, EventArgs e) {
             tipoEntrenamiento = Tipos.TipoEntrenamiento.EMD;
             panel1.Controls.Clear();
             eouc = new EOUC(Tipos.TipoEntrenamiento.EMD, configuración, this);
